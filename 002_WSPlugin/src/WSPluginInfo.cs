@@ -1,0 +1,24 @@
+using System.Reflection;
+
+namespace WSPlugin
+{
+    public static class WSPluginInfo
+    {
+        /// <summary>
+        /// Automatically generate plugin version.
+        /// </summary>
+        public static string Version
+        {
+            get
+            {
+                // GetExecutingAssembly returns this plugin's own assembly, not the host
+                // application's.
+                Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
+                AssemblyName assemblyName = assembly.GetName();
+                System.Version version = assemblyName.Version;
+
+                return version.ToString();
+            }
+        }
+    }
+}
