@@ -13,11 +13,7 @@ namespace WSPlugin
             {
                 // GetExecutingAssembly returns this plugin's own assembly, not the host
                 // application's.
-                Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
-                AssemblyName assemblyName = assembly.GetName();
-                System.Version version = assemblyName.Version;
-
-                return version.ToString();
+                return Assembly.GetExecutingAssembly().GetName().Version.ToString();
             }
         }
     }
